@@ -1,6 +1,37 @@
 namespace GME
 {
 	/// <summary>
+	/// The event interfaces that ApplicationClass lists for its source interfaces; the class
+	/// declares no events, so they have no members.
+	/// </summary>
+	public interface IMgaComponent_Event
+	{
+	}
+
+	public interface IMgaComponentEx_Event
+	{
+	}
+
+	/// <summary>
+	/// The delegates the sinks below hand each host call to, with that call's parameters.
+	/// </summary>
+	public delegate void IMgaComponent_InvokeEventHandler(global::GME.MGA.MgaProject project, global::GME.MGA.MgaFCOs selectedObjs, int param);
+
+	public delegate void IMgaComponent_InvokeEventHandler_2(global::GME.MGA.MgaProject project, global::GME.MGA.MgaFCOs selectedObjs, int param);
+
+	public delegate void IMgaComponent_InitializeEventHandler(global::GME.MGA.MgaProject project);
+
+	public delegate void IMgaComponent_InitializeEventHandler_2(global::GME.MGA.MgaProject project);
+
+	public delegate void IMgaComponent_EnableEventHandler(bool newval);
+
+	public delegate void IMgaComponent_EnableEventHandler_2(bool newval);
+
+	public delegate void IMgaComponentEx_InvokeExEventHandler(global::GME.MGA.MgaProject project, global::GME.MGA.MgaFCO currentobj, global::GME.MGA.MgaFCOs selectedobjs, int param);
+
+	public delegate void IMgaComponentEx_ObjectsInvokeExEventHandler(global::GME.MGA.MgaProject project, global::GME.MGA.MgaObject currentobj, global::GME.MGA.MgaObjects selectedobjs, int param);
+
+	/// <summary>
 	/// Sink that forwards IMgaComponentEx calls to whichever delegates are assigned; a call whose
 	/// delegate is null does nothing and returns normally.
 	/// </summary>
