@@ -1,0 +1,35 @@
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Xunit;
+
+public class EnvDteDispIdTests
+{
+    static int? DispId(MethodInfo method) =>
+        method.GetCustomAttribute<DispIdAttribute>()?.Value;
+
+    /// <summary>
+    /// A caller's typeof(EnvDTE80.DTE2) resolves to the package's type, so the library's own
+    /// declarations are taken from its assembly by name.
+    /// </summary>
+    [Theory]
+    [InlineData("EnvDTE80.DTE2")]
+    [InlineData("EnvDTE100.Solution4")]
+    public void DispIdsEqualThoseOfTheHiddenPackageMembers(string name)
+    {
+        var library = typeof(CSharpComponentWizard.RetryMessageFilter).Assembly;
+        var type = library.GetType(name, throwOnError: true);
+        var packageBases = type.GetInterfaces().Where(i => i.Assembly != library).ToArray();
+        Assert.NotEmpty(packageBases);
+
+        foreach (var method in type.GetMethods())
+        {
+            var hidden = packageBases.SelectMany(b => b.GetMethods())
+                .Where(m => m.Name == method.Name && m.GetParameters().Length == method.GetParameters().Length)
+                .ToArray();
+            Assert.True(hidden.Length > 0, $"{name}.{method.Name} hides no package member");
+            Assert.NotNull(DispId(method));
+            Assert.All(hidden, h => Assert.Equal(DispId(h), DispId(method)));
+        }
+    }
+}
