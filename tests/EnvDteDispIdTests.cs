@@ -9,6 +9,21 @@ public class EnvDteDispIdTests
         method.GetCustomAttribute<DispIdAttribute>()?.Value;
 
     /// <summary>
+    /// The README's example: compiled here as a caller's code, never run, since no IDE runs here.
+    /// </summary>
+    static object OutputFileName(EnvDTE80.DTE2 dte)
+    {
+        var solution = (EnvDTE100.Solution4)dte.Solution;
+        solution.Create(@"C:\work", "Demo");
+        string template = solution.GetProjectTemplate("ClassLibrary.zip", "CSharp");
+        solution.AddFromTemplate(template, @"C:\work\Demo", "Demo");
+        EnvDTE.Project project = solution.Projects.Item(1);
+        object value = project.Properties.Item("OutputFileName").Value;
+        solution.Close();
+        return value;
+    }
+
+    /// <summary>
     /// A caller's typeof(EnvDTE80.DTE2) resolves to the package's type, so the library's own
     /// declarations are taken from its assembly by name.
     /// </summary>
