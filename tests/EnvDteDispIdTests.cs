@@ -8,6 +8,9 @@ public class EnvDteDispIdTests
     static int? DispId(MethodInfo method) =>
         method.GetCustomAttribute<DispIdAttribute>()?.Value;
 
+    static object[] Defaults(MethodInfo method) =>
+        method.GetParameters().Select(p => p.HasDefaultValue ? p.DefaultValue : null).ToArray();
+
     /// <summary>
     /// The README's example: compiled here as a caller's code, never run, since no IDE runs here.
     /// </summary>
@@ -30,7 +33,7 @@ public class EnvDteDispIdTests
     [Theory]
     [InlineData("EnvDTE80.DTE2")]
     [InlineData("EnvDTE100.Solution4")]
-    public void DispIdsEqualThoseOfTheHiddenPackageMembers(string name)
+    public void DispIdsAndDefaultsEqualThoseOfTheHiddenPackageMembers(string name)
     {
         var library = typeof(CSharpComponentWizard.RetryMessageFilter).Assembly;
         var type = library.GetType(name, throwOnError: true);
@@ -45,6 +48,8 @@ public class EnvDteDispIdTests
             Assert.True(hidden.Length > 0, $"{name}.{method.Name} hides no package member");
             Assert.NotNull(DispId(method));
             Assert.All(hidden, h => Assert.Equal(DispId(h), DispId(method)));
+            // an omitted optional argument must reach the IDE as it would through the package member
+            Assert.All(hidden, h => Assert.Equal(Defaults(h), Defaults(method)));
         }
     }
 }

@@ -29,16 +29,16 @@ namespace EnvDTE100 {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetProjectTemplate([MarshalAs(UnmanagedType.BStr)] string TemplateName, [MarshalAs(UnmanagedType.BStr)] string Language);
         /// <summary>
-        /// Exclusive is passed as true when callers omit it.
+        /// Exclusive is passed as false when callers omit it, so the project joins the open solution.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(15)]
-        Project AddFromTemplate([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string Destination, [In, MarshalAs(UnmanagedType.BStr)] string ProjectName, [In, Optional, DefaultParameterValue(true)] bool Exclusive);
+        Project AddFromTemplate([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string Destination, [In, MarshalAs(UnmanagedType.BStr)] string ProjectName, [In, Optional, DefaultParameterValue(false)] bool Exclusive);
         /// <summary>
-        /// SaveFirst is passed as true when callers omit it.
+        /// SaveFirst is passed as false when callers omit it.
         /// </summary>
         [DispId(0x12)]
-        void Close([In, Optional, DefaultParameterValue(true)] bool SaveFirst);
+        void Close([In, Optional, DefaultParameterValue(false)] bool SaveFirst);
         [DispId(0x28)]
         void Create([MarshalAs(UnmanagedType.BStr)] string Destination, [MarshalAs(UnmanagedType.BStr)] string Name);
     }
