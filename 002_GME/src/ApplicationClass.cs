@@ -9,8 +9,8 @@ namespace GME {
     /// asks COM to create the object and every member call crosses into the native server.
     /// ComImport means the runtime supplies every member body, so none can be given here.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("C7DCCC2E-1642-4A40-8060-51A7B9FAE488")]
     [ComSourceInterfaces("GME.MGA.IMgaComponent, GME.MGA, Version=1.0.1.0, Culture=neutral, PublicKeyToke" +
         "n=f240a760fe751c2e\0GME.MGA.IMgaComponentEx, GME.MGA, Version=1.0.1.0, Culture=neutral" +

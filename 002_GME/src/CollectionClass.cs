@@ -7,8 +7,8 @@ namespace GME {
     /// Runtime-callable wrapper for the collection coclass. Its members are provided by COM, in the
     /// same way as ApplicationClass.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("05403CF4-5C53-49D4-8F63-ED37870ABF1F")]
     [ComImport()]
     public class CollectionClass : IGMEOLEColl, Collection, GME.MGA.Core.ISupportErrorInfo, System.Collections.IEnumerable {

@@ -7,9 +7,9 @@ namespace GME {
     /// DispId, so they are reached through the vtable and the declaration order must follow the
     /// interface.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("8B4648C1-C3A9-45DD-AE8C-63DB998F5CC0")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class DecoratorEventSinkClass : IMgaElementDecoratorEvents, DecoratorEventSink, GME.MGA.Core.ISupportErrorInfo {
 

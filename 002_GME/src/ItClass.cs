@@ -6,12 +6,12 @@ namespace GME {
     /// managed bodies: creating it activates the COM class by the Guid below, and every extern
     /// member is forwarded to that object. Members that are virtual and extern with InternalCall
     /// must keep exactly this shape, or the runtime cannot bind them to the COM interfaces listed
-    /// after the colon. TypeLibType 2 is TypeLibTypeFlags.FCanCreate, which marks the class as
+    /// after the colon. TypeLibTypeFlags.FCanCreate marks the class as
     /// creatable. ClassInterfaceType.None means no extra class interface is generated, so callers
     /// reach the object only through the listed interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("A19756E1-56AB-4AE5-974A-B3766E190697")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ItClass : GME.IGMEOLEIt, GME.It, GME.MGA.Core.ISupportErrorInfo {

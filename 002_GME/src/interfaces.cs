@@ -8,12 +8,12 @@ using GME.MGA.Meta;
 namespace GME
 {
   /// <summary>
-  /// 4160 is FDispatchable | FDual, a dual interface. Methods are bound by vtable slot in
+  /// FDispatchable | FDual makes this a dual interface. Methods are bound by vtable slot in
   /// declaration order, so reordering, inserting or removing members breaks calls even when the
   /// DispIds stay the same.
   /// </summary>
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
   [Guid("81191A44-B898-4143-BF8B-CA7501FEC19A")]
   public interface IGMEOLEApp
   {
@@ -142,7 +142,7 @@ namespace GME
   /// </summary>
   [ComImport]
   [Guid("36C7B797-6BDE-46D0-8870-70189000EDF9")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
   public interface IGMEOLEColl : IEnumerable
   {
     [DispId(2)]
@@ -176,7 +176,7 @@ namespace GME
   /// The model editor's dual interface. It mirrors ItClass member for member, in the same order
   /// and with the same DispIds, so the class's members bind to it.
   /// </summary>
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
   public interface IGMEOLEIt
   {
     [DispId(5)]
