@@ -12,9 +12,8 @@ namespace GME {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("C7DCCC2E-1642-4A40-8060-51A7B9FAE488")]
-    [ComSourceInterfaces("GME.MGA.IMgaComponent, GME.MGA, Version=1.0.1.0, Culture=neutral, PublicKeyToke" +
-        "n=f240a760fe751c2e\0GME.MGA.IMgaComponentEx, GME.MGA, Version=1.0.1.0, Culture=neutral" +
-        ", PublicKeyToken=f240a760fe751c2e\0\0")]
+    [ComSourceInterfaces("GME.MGA.IMgaComponent, GME.MGA, Version=1.0.1.0, Culture=neutral, PublicKeyToken=f240a760fe751c2e\0" +
+        "GME.MGA.IMgaComponentEx, GME.MGA, Version=1.0.1.0, Culture=neutral, PublicKeyToken=f240a760fe751c2e\0\0")]
     [ComImport()]
     public class ApplicationClass : IGMEOLEApp, Application, IMgaComponent_Event, GME.MGA.Core.IGMEVersionInfo, GME.MGA.Core.ISupportErrorInfo, IMgaComponentEx_Event {
 
