@@ -119,29 +119,26 @@ namespace GME
 
 		public void Invoke(global::GME.MGA.MgaProject project, global::GME.MGA.MgaFCOs selectedObjs, int param)
 		{
-			if ((m_InvokeDelegate != null))
+			if (m_InvokeDelegate != null)
 			{
 				m_InvokeDelegate(project, selectedObjs, param);
-				return;
-			} // if
+			}
 		}
 
 		public void Initialize(global::GME.MGA.MgaProject project)
 		{
-			if ((m_InitializeDelegate != null))
+			if (m_InitializeDelegate != null)
 			{
 				m_InitializeDelegate(project);
-				return;
-			} // if
+			}
 		}
 
 		public void Enable(bool newval)
 		{
-			if ((m_EnableDelegate != null))
+			if (m_EnableDelegate != null)
 			{
 				m_EnableDelegate(newval);
-				return;
-			} // if
+			}
 		}
 
 		/// <summary>
@@ -150,20 +147,18 @@ namespace GME
 		/// </summary>
 		public void InvokeEx(global::GME.MGA.MgaProject project, global::GME.MGA.MgaFCO currentobj, global::GME.MGA.MgaFCOs selectedobjs, int param)
 		{
-			if ((m_InvokeExDelegate != null))
+			if (m_InvokeExDelegate != null)
 			{
 				m_InvokeExDelegate(project, currentobj, selectedobjs, param);
-				return;
-			} // if
+			}
 		}
 
 		public void ObjectsInvokeEx(global::GME.MGA.MgaProject project, global::GME.MGA.MgaObject currentobj, global::GME.MGA.MgaObjects selectedobjs, int param)
 		{
-			if ((m_ObjectsInvokeExDelegate != null))
+			if (m_ObjectsInvokeExDelegate != null)
 			{
 				m_ObjectsInvokeExDelegate(project, currentobj, selectedobjs, param);
-				return;
-			} // if
+			}
 		}
 
 		/// <summary>
@@ -238,29 +233,26 @@ namespace GME
 
 		public void Invoke(global::GME.MGA.MgaProject project, global::GME.MGA.MgaFCOs selectedObjs, int param)
 		{
-			if ((m_InvokeDelegate != null))
+			if (m_InvokeDelegate != null)
 			{
 				m_InvokeDelegate(project, selectedObjs, param);
-				return;
-			} // if
+			}
 		}
 
 		public void Initialize(global::GME.MGA.MgaProject project)
 		{
-			if ((m_InitializeDelegate != null))
+			if (m_InitializeDelegate != null)
 			{
 				m_InitializeDelegate(project);
-				return;
-			} // if
+			}
 		}
 
 		public void Enable(bool newval)
 		{
-			if ((m_EnableDelegate != null))
+			if (m_EnableDelegate != null)
 			{
 				m_EnableDelegate(newval);
-				return;
-			} // if
+			}
 		}
 
 		/// <summary>
